@@ -9,13 +9,13 @@ public class EnemyMove : MonoBehaviour
     void Update()
     {
         
-        if(Vector3.Distance(transform.position, igrok.transform.position) < distance)
+        if(Vector3.Distance(transform.position, igrok.position) < distance)
         {
-            transform.position = Vector3.MoveTowards(transform.position, igrok.transform.position,speed*Time.deltaTime);
+            transform.position = Vector3.MoveTowards(transform.position, igrok.position,speed*Time.deltaTime);
         }
         else
         {
-            transform.position = Vector3.MoveTowards(transform.position, point.transform.position,speedHouse*Time.deltaTime);
+            transform.position = Vector3.MoveTowards(transform.position, point.position,speedHouse*Time.deltaTime);
         }
     }
 }

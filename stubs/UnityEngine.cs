@@ -35,7 +35,6 @@ public class Component
 public class Transform : Component
 {
     public Vector3 position;
-    public Transform() => transform = this;
 }
 
 public class MonoBehaviour : Component { }
